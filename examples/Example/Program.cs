@@ -14,26 +14,30 @@ namespace Example
         private static void Main()
         {
             string lang = "4";
-            var setup = new frmSetup(lang);
-            if (setup.ShowDialog() == DialogResult.OK)
+            using (var setup = new frmSetup(lang))
             {
-                lang = setup.Lang;
+                if (setup.ShowDialog() == DialogResult.OK)
+                {
+                    lang = setup.Lang;
+                }
             }
 
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            var setting = new frmSetting(folder, folder, "1", "60", "1000", lang);
-            if (setting.ShowDialog() == DialogResult.OK)
+            using (var setting = new frmSetting(folder, folder, "1", "60", "1000", lang))
             {
-                Console.WriteLine("Lang: " + lang);
-                Console.WriteLine("Record_Type: " + setting.Record_Type);
-                Console.WriteLine("Duration: " + setting.Duration);
-                Console.WriteLine("File_Size: " + setting.File_Size);
-                Console.WriteLine("Video_Save_Path: " + setting.Video_Save_Path);
-                Console.WriteLine("Screen_Capture_Save_Path: " + setting.Screen_Capture_Save_Path);
-            }
-            else
-            {
-                Console.WriteLine("Nothing was changed.");
+                if (setting.ShowDialog() == DialogResult.OK)
+                {
+                    Console.WriteLine("Lang: " + lang);
+                    Console.WriteLine("Record_Type: " + setting.Record_Type);
+                    Console.WriteLine("Duration: " + setting.Duration);
+                    Console.WriteLine("File_Size: " + setting.File_Size);
+                    Console.WriteLine("Video_Save_Path: " + setting.Video_Save_Path);
+                    Console.WriteLine("Screen_Capture_Save_Path: " + setting.Screen_Capture_Save_Path);
+                }
+                else
+                {
+                    Console.WriteLine("Nothing was changed.");
+                }
             }
         }
     }
