@@ -93,9 +93,9 @@ namespace Cyvafen.Test
                     btnCancel2.NormalImage = Properties.Resources.cancel1J;
                     btnCancel2.HoverImage = Properties.Resources.cancel2J;
                     btnCancel2.DownImage = Properties.Resources.cancel3J;
-                    btnOK2.NormalImage = Properties.Resources.ok1E;
-                    btnOK2.HoverImage = Properties.Resources.ok2E;
-                    btnOK2.DownImage = Properties.Resources.ok3E;
+                    btnOK2.NormalImage = Properties.Resources.ok1J;
+                    btnOK2.HoverImage = Properties.Resources.ok2J;
+                    btnOK2.DownImage = Properties.Resources.ok3J;
                     switch (message)
                     {
                         case "B":

@@ -145,11 +145,9 @@ namespace Cyvafen.Test
                     btnCancel2.HoverImage = Properties.Resources.cancel2J;
                     btnCancel2.DownImage = Properties.Resources.cancel3J;
 
-                    // Japanese uses the ok*E images here and in the handler, replacing the
-                    // designer's ok*J set. Keep both switches the same.
-                    btnOK2.NormalImage = Properties.Resources.ok1E;
-                    btnOK2.HoverImage = Properties.Resources.ok2E;
-                    btnOK2.DownImage = Properties.Resources.ok3E;
+                    btnOK2.NormalImage = Properties.Resources.ok1J;
+                    btnOK2.HoverImage = Properties.Resources.ok2J;
+                    btnOK2.DownImage = Properties.Resources.ok3J;
 
                     lblVersion.Image = Properties.Resources.Font3BJ;
                     lblVersion.Size = Properties.Resources.Font3BJ.Size;
@@ -359,9 +357,9 @@ namespace Cyvafen.Test
                     btnCancel2.HoverImage = Properties.Resources.cancel2J;
                     btnCancel2.DownImage = Properties.Resources.cancel3J;
 
-                    btnOK2.NormalImage = Properties.Resources.ok1E;
-                    btnOK2.HoverImage = Properties.Resources.ok2E;
-                    btnOK2.DownImage = Properties.Resources.ok3E;
+                    btnOK2.NormalImage = Properties.Resources.ok1J;
+                    btnOK2.HoverImage = Properties.Resources.ok2J;
+                    btnOK2.DownImage = Properties.Resources.ok3J;
 
                     lblVersion.Image = Properties.Resources.Font3BJ;
                     lblVersion.Size = Properties.Resources.Font3BJ.Size;
