@@ -233,8 +233,8 @@ namespace Cyvafen.Test
             // These handlers are added with +=, so calling InitForm more than once makes every
             // handler run once per call. They are hooked before the constructor sets Checked, so
             // the language handler already runs during construction.
-            this.btnOK2.Click += new System.EventHandler(this.btnOK_Click); ;
-            this.btnCancel2.Click += new System.EventHandler(this.btnCancel_Click); ;
+            this.btnOK2.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnCancel2.Click += new System.EventHandler(this.btnCancel_Click);
             // All four radio buttons sit in pnlLanguage, so checking one clears the others. Both
             // the cleared and the checked button then raise CheckedChanged.
             this.rdbSimplifiedChinese.CheckedChanged += new System.EventHandler(this.radiobutton_CheckedChanged);
@@ -243,8 +243,8 @@ namespace Cyvafen.Test
             this.rdbEnglish.CheckedChanged += new System.EventHandler(this.radiobutton_CheckedChanged);
 
 
-            this.lblUrl.Click += new System.EventHandler(this.lblUrl_Click); ;
-            this.lblUrl.MouseHover += new System.EventHandler(this.lblUrl_MouseHover); ;
+            this.lblUrl.Click += new System.EventHandler(this.lblUrl_Click);
+            this.lblUrl.MouseHover += new System.EventHandler(this.lblUrl_MouseHover);
             this.lblUrl.MouseLeave += new System.EventHandler(this.lblUrl_MouseLeave);
 
         }
@@ -466,23 +466,23 @@ namespace Cyvafen.Test
 
         private void InitializeComponent()
         {
-            this.lblSoftware1 = new System.Windows.Forms.Label();;
-            this.lblLanguage = new System.Windows.Forms.Label();;
-            this.pnlLine = new System.Windows.Forms.Panel();;
-            this.btnCancel2 = new System.Windows.Forms.ImageButton();;
-            this.btnOK2 = new System.Windows.Forms.ImageButton();;
-            this.lblSoftware2 = new System.Windows.Forms.Label();;
-            this.lblCopyRight = new System.Windows.Forms.Label();;
-            this.lblVersion = new System.Windows.Forms.Label();;
-            this.lblUrl = new System.Windows.Forms.Label();;
-            this.pnlLanguage = new PanelwithBorderColor(); ;
-            this.rdbEnglish = new System.Windows.Forms.RadioButton();;
-            this.lblJapanese = new System.Windows.Forms.Label();;
-            this.lblTraditionalChinese = new System.Windows.Forms.Label();;
-            this.lblSimplifiedChinese = new System.Windows.Forms.Label();;
-            this.rdbJapanese = new System.Windows.Forms.RadioButton();;
-            this.rdbTraditionalChinese = new System.Windows.Forms.RadioButton();;
-            this.rdbSimplifiedChinese = new System.Windows.Forms.RadioButton();;
+            this.lblSoftware1 = new System.Windows.Forms.Label();
+            this.lblLanguage = new System.Windows.Forms.Label();
+            this.pnlLine = new System.Windows.Forms.Panel();
+            this.btnCancel2 = new System.Windows.Forms.ImageButton();
+            this.btnOK2 = new System.Windows.Forms.ImageButton();
+            this.lblSoftware2 = new System.Windows.Forms.Label();
+            this.lblCopyRight = new System.Windows.Forms.Label();
+            this.lblVersion = new System.Windows.Forms.Label();
+            this.lblUrl = new System.Windows.Forms.Label();
+            this.pnlLanguage = new PanelwithBorderColor();
+            this.rdbEnglish = new System.Windows.Forms.RadioButton();
+            this.lblJapanese = new System.Windows.Forms.Label();
+            this.lblTraditionalChinese = new System.Windows.Forms.Label();
+            this.lblSimplifiedChinese = new System.Windows.Forms.Label();
+            this.rdbJapanese = new System.Windows.Forms.RadioButton();
+            this.rdbTraditionalChinese = new System.Windows.Forms.RadioButton();
+            this.rdbSimplifiedChinese = new System.Windows.Forms.RadioButton();
             this.lblEnglish = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancel2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnOK2)).BeginInit();
