@@ -1,7 +1,5 @@
 using System;
-using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
-using Bitmap = System.Drawing.Bitmap;
 
 namespace Cyvafen.Test
 {
